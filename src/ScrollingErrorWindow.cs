@@ -1,0 +1,28 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace LoadProfileGenerator
+{
+    public partial class ScrollingErrorWindow : Window
+    {
+        public ScrollingErrorWindow(string message, string header = "Error")
+        {
+            InitializeComponent();
+            // Assigned after InitializeComponent, since TextBlock1 is created there; the
+            // ScrollViewer wraps and scrolls long text vertically.
+            TextBlock1.Text = message;
+            Title = header;
+        }
+
+        private void Button1Click(object sender, RoutedEventArgs e)
+        {
+            Close();
+        }
+
+        private void CopyToClipboard(object sender, RoutedEventArgs e)
+        {
+            // Copies whatever text the window currently shows.
+            Clipboard.SetText(TextBlock1.Text);
+        }
+    }
+}
