@@ -8,9 +8,9 @@ namespace LoadProfileGenerator
         public ScrollingErrorWindow(string message, string header = "Error")
         {
             InitializeComponent();
-            // Assigned after InitializeComponent, since TextBlock1 is created there; the
+            // Assigned after InitializeComponent, since MessageTextBlock is created there; the
             // ScrollViewer wraps and scrolls long text vertically.
-            TextBlock1.Text = message;
+            MessageTextBlock.Text = message;
             Title = header;
         }
 
@@ -22,7 +22,7 @@ namespace LoadProfileGenerator
         private void CopyToClipboard(object sender, RoutedEventArgs e)
         {
             // Copies whatever text the window currently shows.
-            Clipboard.SetText(TextBlock1.Text);
+            Clipboard.SetText(MessageTextBlock.Text);
         }
     }
 }
