@@ -14,7 +14,7 @@ namespace LoadProfileGenerator
             Title = header;
         }
 
-        private void Button1Click(object sender, RoutedEventArgs e)
+        private void CloseClick(object sender, RoutedEventArgs e)
         {
             Close();
         }
